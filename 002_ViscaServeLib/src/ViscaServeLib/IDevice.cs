@@ -19,12 +19,16 @@ namespace ViscaServeLib
     public interface IDevice
     {
         /// <summary>
-        /// DispId values are the COM dispatch numbers. The gaps (11, 12, 25, 27, 30, 31) are
-        /// members not declared here, so keep each number as it is.
+        /// DispId values are the COM dispatch numbers. The gaps (30, 31) are members not declared
+        /// here, so keep each number as it is.
         /// </summary>
         string FriendlyName { [DispId(9)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(9)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         bool IsPresent { [DispId(10)] get; }
+
+        int RomVersion { [DispId(11)] get; }
+
+        int Vendor { [DispId(12)] get; }
 
         [DispId(13)]
         void DoResetHome();
@@ -62,8 +66,12 @@ namespace ViscaServeLib
         [DispId(24)]
         void DoBright([In] int Value);
 
+        int Model { [DispId(25)] get; }
+
         [DispId(26)]
         void DoAE([In] AEType aet);
+
+        int SocketNumber { [DispId(27)] get; }
 
         [DispId(28)]
         void DoDZoom([In] ZoomMode Zm, [In] int DigitalMultiplier, bool MagnificationSwitchover);
