@@ -45,7 +45,7 @@ namespace ViscaCameraController.Tests
         }
 
         [Fact]
-        public void OpenUrlLogsItsFailureToTheService()
+        public void OpenUrlLogsItsFailureToTheServiceAsAnError()
         {
             Utility.Engine = CameraList.Start();
             TextWriter stderr = Console.Error;
@@ -60,7 +60,8 @@ namespace ViscaCameraController.Tests
                 Console.SetError(stderr);
             }
 
-            Assert.NotEqual("", log.ToString().Trim());
+            Assert.StartsWith("ERROR: ", log.ToString());
+            Assert.NotEqual("ERROR:", log.ToString().Trim());
         }
     }
 }

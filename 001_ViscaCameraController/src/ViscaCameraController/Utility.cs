@@ -51,15 +51,15 @@ namespace ViscaCameraController
 
         public static void OpenUrl(string url)
         {
-            // Failures from Process.Start are logged through Engine instead of being thrown, so
-            // Engine must already be set.
+            // Failures from Process.Start are logged through Engine as error lines instead of being
+            // thrown, so Engine must already be set.
             try
             {
                 Process.Start(url);
             }
             catch (Exception e)
             {
-                ViscaCameraController.Utility.Engine.AddDiagLine(false, e.Message);
+                ViscaCameraController.Utility.Engine.AddDiagLine(true, e.Message);
             }
         }
         /// <summary>
