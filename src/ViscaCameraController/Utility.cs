@@ -59,7 +59,7 @@ namespace ViscaCameraController
             }
             catch (Exception e)
             {
-                ViscaCameraController.Utility.Engine.AddDiagLine(true, e.Message);
+                Engine.AddDiagLine(true, e.Message);
             }
         }
         /// <summary>
@@ -69,9 +69,9 @@ namespace ViscaCameraController
         public static int GetActiveDeviceCount()
         {
             int count = 0;
-            for (int i = 0; i < ViscaCameraController.Utility.Engine.DeviceCount; i++)
+            for (int i = 0; i < Engine.DeviceCount; i++)
             {
-                IDevice device = ViscaCameraController.Utility.Engine.GetDevice(i);
+                IDevice device = Engine.GetDevice(i);
                 if (device != null && device.IsPresent)
                 {
                     count++;

@@ -19,21 +19,21 @@ namespace ViscaPlayer
         {
             get
             {
-                return Utility._ViscaControl;
+                return _ViscaControl;
             } set
             {
-                Utility._ViscaControl = value;
+                _ViscaControl = value;
             }
         }
         public static string ProductShortName
         {
             get
             {
-                return Utility._ProductShortName;
+                return _ProductShortName;
             }
             set
             {
-                Utility._ProductShortName = value;
+                _ProductShortName = value;
             }
         }
 
@@ -41,11 +41,11 @@ namespace ViscaPlayer
         {
             get
             {
-                return Utility._ProductLongName;
+                return _ProductLongName;
             }
             set
             {
-                Utility._ProductLongName = value;
+                _ProductLongName = value;
             }
         }
 
@@ -53,22 +53,22 @@ namespace ViscaPlayer
         {
             get
             {
-                return Utility._ProductVersion;
+                return _ProductVersion;
             }
             set
             {
-                Utility._ProductVersion = value;
+                _ProductVersion = value;
             }
         }
         public static string ProductPurchaseUrl
         {
             get
             {
-                return Utility._ProductPurchaseUrl;
+                return _ProductPurchaseUrl;
             }
             set
             {
-                Utility._ProductPurchaseUrl = value;
+                _ProductPurchaseUrl = value;
             }
         }
         public static void OpenUrl(string url)
@@ -77,7 +77,7 @@ namespace ViscaPlayer
             // including a null or unknown URL, is swallowed, so the caller gets no signal.
             try
             {
-                System.Diagnostics.Process.Start(url);
+                Process.Start(url);
             }
             catch { }
         }
